@@ -16,7 +16,7 @@ namespace ClipAngel {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ClipAngel.VisibleUserSettings", typeof(VisibleUserSettings).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ClipAngel.VisibleUserSettings", typeof(VisibleUserSettingsClass).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
